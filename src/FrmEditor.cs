@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using SenetMatikDX.Models;
 
@@ -13,7 +14,7 @@ namespace SenetMatikDX
         #region Veri Alanları
 
         /// <summary>Separates the notes that share a page, where they are cut apart.</summary>
-        private static readonly string KesmeCizgisi = new string('-', 80);
+        private static readonly string KesmeCizgisi = new string('-', 70);
 
         /// <summary>
         /// The part of the text that is not printed yet; BeginPrint fills it again, because the
@@ -30,8 +31,22 @@ namespace SenetMatikDX
         {
             InitializeComponent();
             // A form feed makes the print start the next note on a new page.
-            var ayrac = herSayfadaBirSenet ? "\f" : $"{Environment.NewLine}{KesmeCizgisi}{Environment.NewLine}";
+            var ayrac = herSayfadaBirSenet ? $"{Environment.NewLine}\f" : $"{Environment.NewLine}{KesmeCizgisi}{Environment.NewLine}";
             memoSenetler.Text = string.Join(ayrac, senetler.Select(senet => SenetMetni(senet, senetNumaralariYazdirilacakMi, kesideciler)));
+
+            // Mono's preview dialog leaves the print button of its ToolBar without work and keeps
+            // its preview controller on the document, so there the button is made to print here.
+            foreach (var aracCubugu in printPreviewDialog.Controls.OfType<ToolBar>())
+            {
+                aracCubugu.ButtonClick += (sender, e) =>
+                {
+                    if (e.Button == aracCubugu.Buttons[0])
+                    {
+                        printDocument.PrintController = new StandardPrintController();
+                        printDocument.Print();
+                    }
+                };
+            }
         }
 
         #endregion
@@ -100,7 +115,15 @@ namespace SenetMatikDX
         {
             var sayfaSonu = _yazdirilacakMetin.IndexOf('\f');
             var sayfa = sayfaSonu < 0 ? _yazdirilacakMetin : _yazdirilacakMetin.Substring(0, sayfaSonu);
-            var bicim = new StringFormat(StringFormatFlags.LineLimit);
+            // NoClip: Mono's own clip cuts the printed lines short.
+            var bicim = new StringFormat(StringFormatFlags.LineLimit | StringFormatFlags.NoClip);
+
+            // Mono draws on the printer in points, not in the hundredths of an inch MarginBounds is
+            // given in; its preview draws in hundredths.
+            if (Type.GetType("Mono.Runtime") != null && printDocument.PrintController?.IsPreview != true)
+            {
+                e.Graphics.ScaleTransform(0.72f, 0.72f);
+            }
 
             e.Graphics.MeasureString(sayfa, memoSenetler.Font, e.MarginBounds.Size, bicim, out var sigan, out _);
             e.Graphics.DrawString(sayfa.Substring(0, sigan), memoSenetler.Font, Brushes.Black, e.MarginBounds, bicim);

@@ -37,7 +37,7 @@ namespace SenetMatikDX.Tests
         }
 
         /// <summary>
-        /// Runs eylem while each modal dialog that opens (under Mono a MessageBox too is the last of
+        /// Runs eylem while each modal dialog that opens (under Mono a MessageBox too is one of
         /// Application.OpenForms) goes to the next step; a dialog no step waits for fails the test.
         /// </summary>
         public static void Cevapla(Action eylem, params Action<Form>[] adimlar)
@@ -48,20 +48,27 @@ namespace SenetMatikDX.Tests
             {
                 zamanlayici.Tick += (sender, e) =>
                 {
-                    var form = Application.OpenForms.Cast<Form>().LastOrDefault();
-                    if (form == null || !form.Modal || !form.Visible)
+                    var form = Application.OpenForms.Cast<Form>().LastOrDefault(acik => acik.Modal && acik.Visible);
+                    if (form == null)
                         return;
-                    try
+                    // The step runs outside the Tick, so a dialog it opens is answered too: Mono does
+                    // not raise a Tick again while its handler runs.
+                    zamanlayici.Stop();
+                    form.BeginInvoke(new Action(() =>
                     {
-                        if (hata != null || kuyruk.Count == 0)
-                            throw hata ?? new Exception($"Beklenmeyen pencere: {form.Text} {MesajMetni(form)}");
-                        kuyruk.Dequeue()(form);
-                    }
-                    catch (Exception ex)
-                    {
-                        hata = ex;
-                        form.DialogResult = DialogResult.Cancel;
-                    }
+                        zamanlayici.Start();
+                        try
+                        {
+                            if (hata != null || kuyruk.Count == 0)
+                                throw hata ?? new Exception($"Beklenmeyen pencere: {form.Text} {MesajMetni(form)}");
+                            kuyruk.Dequeue()(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            hata = ex;
+                            form.DialogResult = DialogResult.Cancel;
+                        }
+                    }));
                 };
                 zamanlayici.Start();
                 eylem();
