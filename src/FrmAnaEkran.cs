@@ -303,7 +303,7 @@ namespace SenetMatikDX
                 // rejected.
                 if (senet.VadeTarihi < dtKesideTarihi.DateTime)
                 {
-                    XtraMessageBox.Show($"<b>{senet.SiraNo} sıra numaralı senedin vade tarihi keşide tarihinden ileride!</b>" +
+                    XtraMessageBox.Show($"<b>{senet.SiraNo} sıra numaralı senedin vade tarihi keşide tarihinden önce!</b>" +
                                        $"{Environment.NewLine}" +
                                        "Senedin geçersizliğine neden olacak bu hatayı düzelttikten sonra tekrar deneyiniz.",
                                        "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error, DefaultBoolean.True);

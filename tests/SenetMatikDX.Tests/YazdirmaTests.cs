@@ -57,7 +57,7 @@ namespace SenetMatikDX.Tests
             Cevapla(yazdir, Yanitla(DialogResult.OK, "Hiç senet eklemediniz!"));
 
             Cevapla(() => Tikla(anaEkran, "btnSenetEkle"), SenetTests.SenetGir("30.11.2026", 100m));
-            Cevapla(yazdir, Yanitla(DialogResult.OK, "1 sıra numaralı senedin vade tarihi"));
+            Cevapla(yazdir, Yanitla(DialogResult.OK, "1 sıra numaralı senedin vade tarihi keşide tarihinden önce!"));
             anaEkran.Dispose();
         }
 
