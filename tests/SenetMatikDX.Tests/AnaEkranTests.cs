@@ -26,12 +26,21 @@ namespace SenetMatikDX.Tests
                 Tikla(hakkinda, "btnTamam");
             });
 
-            // The loop has no main form: only the window's own closing handler ends it.
+            // The loop has no main form: only the window's own closing handler ends it; a later
+            // tick ends it otherwise, and the test fails.
+            var kendiBitmedi = false;
             var zamanlayici = new Timer { Interval = 100, Enabled = true };
-            zamanlayici.Tick += (sender, e) => anaEkran.Close();
+            zamanlayici.Tick += (sender, e) =>
+            {
+                kendiBitmedi = anaEkran.IsDisposed;
+                if (kendiBitmedi)
+                    Application.ExitThread();
+                anaEkran.Close();
+            };
             Application.Run();
             zamanlayici.Dispose();
             Assert.True(anaEkran.IsDisposed);
+            Assert.False(kendiBitmedi);
         }
     }
 }
