@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -336,11 +337,15 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         }
     }
 
-    /// <summary>Checks each control against its rule and marks the failing ones with the rule's ErrorText.</summary>
+    /// <summary>
+    /// Checks each control against its rule; a failing control gets a red mark at its right end,
+    /// whose tooltip is the rule's ErrorText, until it holds again.
+    /// </summary>
     public class DXValidationProvider : Component, ISupportInitialize
     {
         private readonly Dictionary<Control, ConditionValidationRule> _rules = new Dictionary<Control, ConditionValidationRule>();
-        private readonly ErrorProvider _errorProvider = new ErrorProvider();
+        private readonly Dictionary<Control, Label> _marks = new Dictionary<Control, Label>();
+        private readonly ToolTip _toolTip = new ToolTip();
 
         public DXValidationProvider(IContainer container)
         {
@@ -359,10 +364,31 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             {
                 var value = pair.Key is SpinEdit spin ? spin.EditValue : ((TextEdit)pair.Key).EditValue;
                 var holds = pair.Value.Validate(value);
-                _errorProvider.SetError(pair.Key, holds ? "" : pair.Value.ErrorText);
+                Mark(pair.Key, holds ? null : pair.Value.ErrorText);
                 valid &= holds;
             }
             return valid;
+        }
+
+        private void Mark(Control control, string errorText)
+        {
+            if (!_marks.TryGetValue(control, out var mark))
+            {
+                mark = new Label
+                {
+                    Text = "!",
+                    ForeColor = Color.White,
+                    BackColor = Color.Red,
+                    TextAlign = ContentAlignment.MiddleCenter,
+                    Size = new Size(14, 14)
+                };
+                control.Parent.Controls.Add(mark);
+                _marks[control] = mark;
+            }
+            mark.Location = new Point(control.Right - 18, control.Top + (control.Height - mark.Height) / 2);
+            _toolTip.SetToolTip(mark, errorText);
+            mark.Visible = errorText != null;
+            mark.BringToFront();
         }
 
         void ISupportInitialize.BeginInit() { }

@@ -26,6 +26,8 @@ namespace DevExpress.XtraGrid
             MultiSelect = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             BackgroundColor = SystemColors.Window;
+            // The columns share the grid's width in proportion to their Width.
+            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
         }
 
         public BaseView MainView { get; set; }
@@ -174,7 +176,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _grid.Columns.Add(new DataGridViewTextBoxColumn
                 {
                     HeaderText = column.Caption,
-                    Width = column.Width,
+                    FillWeight = column.Width,
                     SortMode = DataGridViewColumnSortMode.NotSortable,
                     DefaultCellStyle = { Alignment = alignment }
                 });
