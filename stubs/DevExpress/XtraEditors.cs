@@ -109,11 +109,7 @@ namespace DevExpress.XtraEditors
             set => Text = value is DateTime tarih ? tarih.ToString(Properties.Mask.EditMask, CultureInfo.InvariantCulture) : "";
         }
 
-        public DateTime DateTime
-        {
-            get => (DateTime?)EditValue ?? DateTime.MinValue;
-            set => EditValue = value;
-        }
+        public DateTime DateTime => (DateTime?)EditValue ?? DateTime.MinValue;
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem

@@ -186,10 +186,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Refills the rows from the list, keeping the focused index where it still exists.</summary>
         internal void ShowRows()
         {
+            var columns = VisibleColumns.ToList();
             _refilling = true;
             _grid.Rows.Clear();
             foreach (var row in _grid.DataSource)
-                _grid.Rows.Add(VisibleColumns.Select(column => (object)column.GetDisplayText(row)).ToArray());
+                _grid.Rows.Add(columns.Select(column => (object)column.GetDisplayText(row)).ToArray());
             _refilling = false;
 
             FocusedRowHandle = Math.Min(Math.Max(FocusedRowHandle, 0), _grid.Rows.Count - 1);
