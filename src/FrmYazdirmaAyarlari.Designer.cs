@@ -33,7 +33,7 @@ namespace SenetMatikDX
             this.chkSenetNumaralari.Location = new System.Drawing.Point(12, 12);
             this.chkSenetNumaralari.Name = "chkSenetNumaralari";
             this.chkSenetNumaralari.Properties.Caption = "Senet numaralarını yazdır";
-            this.chkSenetNumaralari.Size = new System.Drawing.Size(260, 20);
+            this.chkSenetNumaralari.Size = new System.Drawing.Size(296, 20);
             this.chkSenetNumaralari.TabIndex = 0;
             this.chkSenetNumaralari.CheckedChanged += new System.EventHandler(this.chkSenetNumaralari_CheckedChanged);
             // 
@@ -43,7 +43,7 @@ namespace SenetMatikDX
             this.chkAyrac.Location = new System.Drawing.Point(30, 38);
             this.chkAyrac.Name = "chkAyrac";
             this.chkAyrac.Properties.Caption = "Senet numaralarında ayraç kullan (2 / 5)";
-            this.chkAyrac.Size = new System.Drawing.Size(242, 20);
+            this.chkAyrac.Size = new System.Drawing.Size(278, 20);
             this.chkAyrac.TabIndex = 1;
             // 
             // chkHerSayfadaBirSenet
@@ -51,13 +51,13 @@ namespace SenetMatikDX
             this.chkHerSayfadaBirSenet.Location = new System.Drawing.Point(12, 64);
             this.chkHerSayfadaBirSenet.Name = "chkHerSayfadaBirSenet";
             this.chkHerSayfadaBirSenet.Properties.Caption = "Her sayfada bir senet";
-            this.chkHerSayfadaBirSenet.Size = new System.Drawing.Size(260, 20);
+            this.chkHerSayfadaBirSenet.Size = new System.Drawing.Size(296, 20);
             this.chkHerSayfadaBirSenet.TabIndex = 2;
             // 
             // btnYazdir
             // 
             this.btnYazdir.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnYazdir.Location = new System.Drawing.Point(66, 98);
+            this.btnYazdir.Location = new System.Drawing.Point(102, 98);
             this.btnYazdir.Name = "btnYazdir";
             this.btnYazdir.Size = new System.Drawing.Size(100, 24);
             this.btnYazdir.TabIndex = 3;
@@ -66,7 +66,7 @@ namespace SenetMatikDX
             // btnIptal
             // 
             this.btnIptal.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnIptal.Location = new System.Drawing.Point(172, 98);
+            this.btnIptal.Location = new System.Drawing.Point(208, 98);
             this.btnIptal.Name = "btnIptal";
             this.btnIptal.Size = new System.Drawing.Size(100, 24);
             this.btnIptal.TabIndex = 4;
@@ -78,7 +78,7 @@ namespace SenetMatikDX
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.CancelButton = this.btnIptal;
-            this.ClientSize = new System.Drawing.Size(284, 134);
+            this.ClientSize = new System.Drawing.Size(320, 134);
             this.Controls.Add(this.btnIptal);
             this.Controls.Add(this.btnYazdir);
             this.Controls.Add(this.chkHerSayfadaBirSenet);
