@@ -218,6 +218,16 @@ namespace DevExpress.XtraEditors
             get => Value;
             set => Value = Convert.ToDecimal(value);
         }
+
+        /// <summary>
+        /// Mono's UpDownBase leaves ChangingText on when its own rewrite gives the same text, and then takes
+        /// the person's next change for its own; a key the person presses starts the person's edit.
+        /// </summary>
+        protected override void OnTextBoxKeyDown(object source, KeyEventArgs e)
+        {
+            ChangingText = false;
+            base.OnTextBoxKeyDown(source, e);
+        }
     }
 
     /// <summary>A captioned group; its header buttons' captions are shown after its text.</summary>
