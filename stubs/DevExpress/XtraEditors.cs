@@ -228,6 +228,13 @@ namespace DevExpress.XtraEditors
             ChangingText = false;
             base.OnTextBoxKeyDown(source, e);
         }
+
+        /// <summary>The value keeps no more decimals than the mask shows, as a person can type no more.</summary>
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            Value = Math.Round(Value, DecimalPlaces, MidpointRounding.AwayFromZero);
+        }
     }
 
     /// <summary>A captioned group; its header buttons' captions are shown after its text.</summary>

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -83,6 +85,35 @@ namespace SenetMatikDX.Tests
             Assert.Equal(new[] { "1", "2", "3", "4" }, Sutun(anaEkran, 0));
             Assert.All(Sutun(anaEkran, 2), meblag => Assert.Equal("1.000,00", meblag));
             Assert.All(Sutun(anaEkran, 3), paraBirimi => Assert.Equal("Amerikan Doları", paraBirimi));
+            anaEkran.Dispose();
+        }
+
+        /// <summary>Types into the spin editor as a person does: a key press, then the text.</summary>
+        private static void Yaz(SpinEdit spin, string metin)
+        {
+            typeof(UpDownBase).GetMethod("OnTextBoxKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(spin, new object[] { spin, new KeyEventArgs(Keys.D0) });
+            spin.Text = metin;
+        }
+
+        [Fact]
+        public void YazilanMeblagVeAySayisiGorundugiGibiAlinir()
+        {
+            var anaEkran = AnaEkran();
+            // A third decimal is kept no more than it is shown: the words agree with the figures.
+            Cevapla(() => Tikla(anaEkran, "btnSenetEkle"), form =>
+            {
+                Alan<DateEdit>(form, "dtVadeTarihi").Text = "15.01.2027";
+                Yaz(Alan<SpinEdit>(form, "spinMeblag"), "1.250,505");
+                Tikla(form, "btnKaydet");
+            });
+            Assert.Equal("1.250,51", Satirlar(anaEkran, "gridSenetler")[0][2]);
+            Assert.Equal("Elli Bir", Alan<List<Senet>>(anaEkran, "_senetler")[0].MeblagOndalikYaziyla);
+
+            // The month count takes whole months only: "2,4" adds the two it shows.
+            Yaz(Alan<SpinEdit>(anaEkran, "spinSenetAySayisi"), "2,4");
+            Cevapla(() => Tikla(anaEkran, "btnSenetAyEkle"), Yanitla(DialogResult.Yes, "aşağıdaki 2 senet"));
+            Assert.Equal(3, Satirlar(anaEkran, "gridSenetler").Count);
             anaEkran.Dispose();
         }
 
