@@ -51,7 +51,7 @@ namespace SenetMatikDX
             this.cmbMalenNakdenKaydi = new DevExpress.XtraEditors.ComboBoxEdit();
             this.txtYetkiliYer = new DevExpress.XtraEditors.TextEdit();
             this.txtKesideYeri = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.lblYetkiliYer = new DevExpress.XtraEditors.LabelControl();
             this.lblKesideYeri = new DevExpress.XtraEditors.LabelControl();
             this.dtKesideTarihi = new DevExpress.XtraEditors.DateEdit();
             this.txtLehdar = new DevExpress.XtraEditors.TextEdit();
@@ -116,7 +116,7 @@ namespace SenetMatikDX
             this.grpTemelBilgiler.Controls.Add(this.cmbMalenNakdenKaydi);
             this.grpTemelBilgiler.Controls.Add(this.txtYetkiliYer);
             this.grpTemelBilgiler.Controls.Add(this.txtKesideYeri);
-            this.grpTemelBilgiler.Controls.Add(this.labelControl1);
+            this.grpTemelBilgiler.Controls.Add(this.lblYetkiliYer);
             this.grpTemelBilgiler.Controls.Add(this.lblKesideYeri);
             this.grpTemelBilgiler.Controls.Add(this.dtKesideTarihi);
             this.grpTemelBilgiler.Controls.Add(this.txtLehdar);
@@ -205,13 +205,13 @@ namespace SenetMatikDX
             conditionValidationRule1.ErrorText = "Keşide yeri zorunlu unsur olduğundan boş bırakılamaz!";
             this.validationAnaEkran.SetValidationRule(this.txtKesideYeri, conditionValidationRule1);
             // 
-            // labelControl1
+            // lblYetkiliYer
             // 
-            this.labelControl1.Location = new System.Drawing.Point(505, 24);
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(57, 13);
-            this.labelControl1.TabIndex = 6;
-            this.labelControl1.Text = "Yetkili Yer";
+            this.lblYetkiliYer.Location = new System.Drawing.Point(505, 24);
+            this.lblYetkiliYer.Name = "lblYetkiliYer";
+            this.lblYetkiliYer.Size = new System.Drawing.Size(57, 13);
+            this.lblYetkiliYer.TabIndex = 6;
+            this.lblYetkiliYer.Text = "Yetkili Yer";
             // 
             // lblKesideYeri
             // 
@@ -746,7 +746,7 @@ namespace SenetMatikDX
         private DevExpress.XtraEditors.SimpleButton btnProgramHakkinda;
         private DevExpress.XtraEditors.CheckEdit chkMalenNakden;
         private DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider validationAnaEkran;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LabelControl lblYetkiliYer;
         private DevExpress.XtraEditors.CheckEdit chkCiroEdilemezKaydi;
         private DevExpress.XtraEditors.CheckEdit chkMuacceliyetKaydi;
     }
